@@ -14,6 +14,15 @@ namespace Graphics.Objects.ScriptObjects
         {
             m_oControl = thisObject;
         }
+        public ItemCollection Items
+        {
+            get { return m_oControl.Items; }
+        }
+        public int SelectedIndex
+        {
+            get { return m_oControl.SelectedIndex; }
+            set { m_oControl.SelectedIndex = value; }
+        }
     }
     /// <summary>
     /// Adds item access and selection to the base control interface so that screen logic can fill

@@ -1,0 +1,9 @@
+using System;
+
+namespace Graphics.Objects.ScriptObjects
+{
+    public interface ICheckBox : IDisposable
+    {
+        bool IsChecked { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Graphics.Objects.ScriptObjects
+{
+    public interface ILabel : IDisposable
+    {
+        string Text { get; set; }
+    }
+}

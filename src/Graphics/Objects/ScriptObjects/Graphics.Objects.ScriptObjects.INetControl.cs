@@ -1,0 +1,8 @@
+using System;
+
+namespace Graphics.Objects.ScriptObjects
+{
+    public interface INetControl : IDisposable
+    {
+    }
+}
