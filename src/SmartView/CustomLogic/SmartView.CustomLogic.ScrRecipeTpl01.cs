@@ -224,7 +224,7 @@ namespace SmartView.CustomLogic
 
         // getScreenTag here always returns null, so dereferencing _Name throws and the catch makes
         // this method return null for every input.
-        string tagName = getScreenTag(tags[0].Replace('#'.ToString(), ""))._Name.Split('/').Last();
+        string tagName = getScreenTag(tags[0].Replace("#", ""))._Name.Split('/').Last();
         if (tags.Length > 1)
         {
           for (int i = 1; i < tags.Length; i++)
@@ -460,9 +460,7 @@ namespace SmartView.CustomLogic
         // the APPDECIMALS rounding used when the model changes.
         if ((SVTags.GetValue(item).GetType().ToString()) == "System.Double")
         {
-          double number = 0;
-          number = (double)SVTags.GetValue(item);
-          text = number.ToString("F2");
+          text = ((double)SVTags.GetValue(item)).ToString("F2");
         }
         else
         {
@@ -577,8 +575,6 @@ namespace SmartView.CustomLogic
         {
           text = SVTags.GetValue(item).ToString();
         }
-        SVTags.GetValue(item).GetType().ToString();
-
          NetControl1.Items.Add(item + ":    " + text);
       }
       // The tag selector and the value list were filled from the same tag list, so index 0 selects
