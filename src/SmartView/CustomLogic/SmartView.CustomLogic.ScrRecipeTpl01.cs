@@ -515,7 +515,7 @@ namespace SmartView.CustomLogic
 
     public ITagProperty[] GetTagsad2e13be_b7b3_4bb7_b1ed_12754f31634c()
     {
-      return new ITagProperty[] { ViewerTagManager.GetTagProperty(@"SHOWMENU[" + 17 + "];0", true) };
+      return new ITagProperty[] { ViewerTagManager.GetTagProperty(@"SHOWMENU[17];0", true) };
     }
 
     public ITagProperty[] GetScreenTagsad2e13be_b7b3_4bb7_b1ed_12754f31634c()
